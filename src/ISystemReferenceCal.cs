@@ -5,8 +5,8 @@ namespace ObneTec
     /// </summary>
     public interface ISystemReferenceCal 
     {
-        IManualSystemReferenceCal ManualCal { get; }
-        IAutoSystemReferenceCal   AutoCal { get; }
+        IManual10MHzCal ManualCal { get; }
+        IAuto10MHzCal   AutoCal { get; }
 
         /// <summary>
         /// Returns whether the save succeeded.

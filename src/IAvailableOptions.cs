@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Options available on this instrument.
+    /// </summary>
+    public interface IAvailableOptions
+    {
+    }
+}

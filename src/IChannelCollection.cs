@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// The channels of the system.
+    /// </summary>
+    public interface IChannelCollection
+    {
+    }
+}

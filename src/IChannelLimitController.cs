@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Limit testing of one channel.
+    /// </summary>
+    public interface IChannelLimitController
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Diagnostics of the system.
+    /// </summary>
+    public interface IDiagnostics
+    {
+    }
+}

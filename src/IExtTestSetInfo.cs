@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Information about the external test set.
+    /// </summary>
+    public interface IExtTestSetInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Factory calibration of the system.
+    /// </summary>
+    public interface IFactoryCal
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// GPIB setup of the system.
+    /// </summary>
+    public interface IGPIBConfiguration
+    {
+    }
+}

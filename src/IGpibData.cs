@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// GPIB data of the system.
+    /// </summary>
+    public interface IGpibData
+    {
+    }
+}

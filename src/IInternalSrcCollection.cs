@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// The internal sources of the system.
+    /// </summary>
+    public interface IInternalSrcCollection
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Marker control of the system.
+    /// </summary>
+    public interface IMarkerController
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Network setup of the system.
+    /// </summary>
+    public interface INetworkConfiguration
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Preset setting of the system.
+    /// </summary>
+    public interface IPresetSetup
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// The traces shown in a sub channel.
+    /// </summary>
+    public interface ITraceCollection
+    {
+    }
+}

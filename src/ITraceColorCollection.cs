@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Colours used for traces.
+    /// </summary>
+    public interface ITraceColorCollection
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// Trigger control of the system.
+    /// </summary>
+    public interface ITrigger
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec
+{
+    /// <summary>
+    /// USB setup of the system.
+    /// </summary>
+    public interface IUSBConfiguration
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObneTec.Utilities
+{
+    /// <summary>
+    /// Characterization of the system.
+    /// </summary>
+    public interface ICharacterization
+    {
+    }
+}
