@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using ObneTec.PostProcessing.Calibration;
 using Xunit;
 
@@ -9,6 +10,8 @@ namespace ObneTec.Tests
         [Fact]
         public void KitNamesResolveByKitIdInEachFamily()
         {
+            Assert.Equal(new[] { "2.4 mm", "GPC-3.5", "K-Conn", "N-Conn", "SMA", "TNC", "V-Conn", "W1-Conn", "7/16", "GPC-7", "N-Conn(75)" },
+                CalKitConst.SOLXKitName.Take((int)CalKitConst.SOLXConnectorId.CoaxStartUserDefined));
             Assert.Equal("N-Conn(75)", CalKitConst.SOLXKitName[(int)CalKitConst.SOLXConnectorId.CoaxNType75]);
             Assert.Equal("User-Defined1", CalKitConst.SOLXKitName[(int)CalKitConst.SOLXConnectorId.CoaxUserDefined1]);
             Assert.Equal("User-Defined8", CalKitConst.SOLXKitName[(int)CalKitConst.SOLXConnectorId.MicrostripUserDefined8]);
