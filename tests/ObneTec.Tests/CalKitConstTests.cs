@@ -30,6 +30,29 @@ namespace ObneTec.Tests
         }
 
         [Fact]
+        public void TwoPointFourPolynomialsKeepTheScaleOfTheirTerms()
+        {
+            double f = 10e9;
+            foreach (double[] c in new[] {
+                new[] { CalKitConst.TwoPFour_M_OpenC0, CalKitConst.TwoPFour_M_OpenC1, CalKitConst.TwoPFour_M_OpenC2, CalKitConst.TwoPFour_M_OpenC3 },
+                new[] { CalKitConst.TwoPFour_F_OpenC0, CalKitConst.TwoPFour_F_OpenC1, CalKitConst.TwoPFour_F_OpenC2, CalKitConst.TwoPFour_F_OpenC3 } })
+            {
+                // tens of femtofarads at 10 GHz, as the SMA and GPC-3.5 opens give
+                Assert.InRange(c[0] + c[1] * f + c[2] * f * f + c[3] * f * f * f, 1e-14, 1e-13);
+            }
+            foreach (double[] l in new[] {
+                new[] { CalKitConst.TwoPFour_M_ShortL0, CalKitConst.TwoPFour_M_ShortL1, CalKitConst.TwoPFour_M_ShortL2, CalKitConst.TwoPFour_M_ShortL3 },
+                new[] { CalKitConst.TwoPFour_F_ShortL0, CalKitConst.TwoPFour_F_ShortL1, CalKitConst.TwoPFour_F_ShortL2, CalKitConst.TwoPFour_F_ShortL3 } })
+            {
+                // each term is about 1e-11 of the one before it
+                for (int i = 1; i < l.Length; i++)
+                {
+                    Assert.InRange(Math.Abs(l[i] / l[i - 1]), 1e-12, 1e-10);
+                }
+            }
+        }
+
+        [Fact]
         public void MicrostripIdsStartWhereTheCoaxIdsEnd()
         {
             Assert.Equal(19, (int)CalKitConst.ACMicrostripConnectorId.MicrostripInitialKit);

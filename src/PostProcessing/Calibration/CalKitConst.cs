@@ -35,14 +35,14 @@ namespace ObneTec.PostProcessing.Calibration
         #region 2.4mm Mechanical
         /// <summary>
         /// Open capacitance follows the usual cal-kit polynomial C(f) = C0 + C1*f + C2*f^2 +
-        /// C3*f^3, with f in Hz. At 10 GHz this gives 2.9722e-17 + 1.6578e-18 - 3.5385e-19 +
-        /// 7.1e-20, which is about 3.11e-17 F. Each coefficient carries an extra 1e-11 scale per
+        /// C3*f^3, with f in Hz. At 10 GHz this gives 2.9722e-14 + 1.6578e-15 - 3.5385e-16 +
+        /// 7.1e-17, which is about 3.11e-14 F. Each coefficient carries an extra 1e-11 scale per
         /// power of f, so a typo in an exponent shifts the result by orders of magnitude.
         /// </summary>
-        public const double TwoPFour_M_OpenC0 = 2.9722e-017;
-        public const double TwoPFour_M_OpenC1 = 1.6578e-028;
-        public const double TwoPFour_M_OpenC2 = -3.5385e-039;
-        public const double TwoPFour_M_OpenC3 = 7.1e-050;
+        public const double TwoPFour_M_OpenC0 = 2.9722e-014;
+        public const double TwoPFour_M_OpenC1 = 1.6578e-025;
+        public const double TwoPFour_M_OpenC2 = -3.5385e-036;
+        public const double TwoPFour_M_OpenC3 = 7.1e-047;
 
         /// <summary>
         /// Short inductance uses the same polynomial form, L(f) = L0 + L1*f + L2*f^2 + L3*f^3. Only
@@ -52,7 +52,7 @@ namespace ObneTec.PostProcessing.Calibration
         public const double TwoPFour_M_ShortL0 = 2.1636e-012;
         public const double TwoPFour_M_ShortL1 = -1.4635e-022;
         public const double TwoPFour_M_ShortL2 = 4.0443e-033;
-        public const double TwoPFour_M_ShortL3 = -3.63e-047;
+        public const double TwoPFour_M_ShortL3 = -3.63e-044;
 
         // Offset in length of open or short
         public const double TwoPFour_M_OpenOffsetLength = 6.2511e-3;
@@ -71,15 +71,15 @@ namespace ObneTec.PostProcessing.Calibration
         /// The female values are identical to the 2.4 mm male set. Change both regions together if
         /// the model is meant to stay shared.
         /// </summary>
-        public const double TwoPFour_F_OpenC0 = 2.9722e-017;
-        public const double TwoPFour_F_OpenC1 = 1.6578e-028;
-        public const double TwoPFour_F_OpenC2 = -3.5385e-039;
-        public const double TwoPFour_F_OpenC3 = 7.1e-050;
+        public const double TwoPFour_F_OpenC0 = 2.9722e-014;
+        public const double TwoPFour_F_OpenC1 = 1.6578e-025;
+        public const double TwoPFour_F_OpenC2 = -3.5385e-036;
+        public const double TwoPFour_F_OpenC3 = 7.1e-047;
 
         public const double TwoPFour_F_ShortL0 = 2.1636e-012;
         public const double TwoPFour_F_ShortL1 = -1.4635e-022;
         public const double TwoPFour_F_ShortL2 = 4.0443e-033;
-        public const double TwoPFour_F_ShortL3 = -3.63e-047;
+        public const double TwoPFour_F_ShortL3 = -3.63e-044;
 
         // Offset in length of open or short
         public const double TwoPFour_F_OpenOffsetLength = 6.2511e-3;
