@@ -703,7 +703,7 @@ namespace ObneTec.PostProcessing.Calibration
             
             /// <summary>
             /// The value is 19 and must equal ACMicrostripConnectorId.MicrostripUserDefined1 and
-            /// the SOLX value 3 * 5 + 4.
+            /// SOLXMicrostripConnectorId.MicrostripUserDefined1.
             /// </summary>
             MicrostripInitialKit,
             MicrostripUserDefined1 = MicrostripInitialKit,
@@ -837,7 +837,7 @@ namespace ObneTec.PostProcessing.Calibration
             CoaxLastKit = CoaxUserDefined8,
 
             /// <summary>
-            /// The value is 19, which SOLXMicrostripConnectorId also sets as 3 * 5 + 4.
+            /// The value is 19, the same as SOLXMicrostripConnectorId.MicrostripUserDefined1.
             /// </summary>
             MicrostripInitialKit,
             MicrostripUserDefined1 = MicrostripInitialKit,
@@ -859,10 +859,10 @@ namespace ObneTec.PostProcessing.Calibration
         {
             MicrostripInitialKit = MicrostripUserDefined1,
             /// <summary>
-            /// 3 * 5 + 4 = 19. This is the first id after the 19 coax entries (0 to 18) in
+            /// 19 is the first id after the 19 coax entries (0 to 18) in
             /// SOLXConnectorId and SOLXKitName.
             /// </summary>
-            MicrostripUserDefined1 = 3 * 5 + 4,
+            MicrostripUserDefined1 = 19,
             MicrostripUserDefined2,
             MicrostripUserDefined3,
             MicrostripUserDefined4,
@@ -925,7 +925,7 @@ namespace ObneTec.PostProcessing.Calibration
 
             /// <summary>
             /// The value is 9, one past CoaxLastKit = 8, and it matches SSLTMicrostripConnectorId's
-            /// 3 * 2 + 3.
+            /// MicrostripUserDefined1.
             /// </summary>
             MicrostripInitialKit,
             MicrostripUserDefined1 = MicrostripInitialKit,
@@ -970,7 +970,7 @@ namespace ObneTec.PostProcessing.Calibration
 
             /// <summary>
             /// The value is 9, one past CoaxLastKit = 8, and it matches SSSTMicrostripConnectorId's
-            /// 3 * 2 + 3.
+            /// MicrostripUserDefined1.
             /// </summary>
             MicrostripInitialKit,
             MicrostripUserDefined1 = MicrostripInitialKit,
@@ -1063,10 +1063,10 @@ namespace ObneTec.PostProcessing.Calibration
         {
             MicrostripInitialKit = MicrostripUserDefined1,
             /// <summary>
-            /// 3 * 2 + 3 = 9, which is the first id after W1 and the 8 coax user slots (0 to 8) in
+            /// 9 is the first id after W1 and the 8 coax user slots (0 to 8) in
             /// SSLTConnectorId.
             /// </summary>
-            MicrostripUserDefined1 = 3 * 2 + 3,
+            MicrostripUserDefined1 = 9,
             MicrostripUserDefined2,
             MicrostripUserDefined3,
             MicrostripUserDefined4,
@@ -1082,10 +1082,10 @@ namespace ObneTec.PostProcessing.Calibration
         {
             MicrostripInitialKit = MicrostripUserDefined1,
             /// <summary>
-            /// 3 * 2 + 3 = 9, which is the first id after W1 and the 8 coax user slots (0 to 8) in
+            /// 9 is the first id after W1 and the 8 coax user slots (0 to 8) in
             /// SSSTConnectorId.
             /// </summary>
-            MicrostripUserDefined1 = 3 * 2 + 3,
+            MicrostripUserDefined1 = 9,
             MicrostripUserDefined2,
             MicrostripUserDefined3,
             MicrostripUserDefined4,
