@@ -314,7 +314,7 @@ namespace ObneTec.PostProcessing.Calibration
         public const double TNC_M_ShortAngle = 0.0;
         #endregion
 
-        #region N-Type 7-5Ohm Female
+        #region N-Type 75 Ohm Female
         /// <summary>
         /// For the 75 ohm N-type, only C0 is non-zero and both offsets are zero, so the open is a
         /// constant capacitance at the reference plane.
@@ -331,7 +331,7 @@ namespace ObneTec.PostProcessing.Calibration
         // Angle in degrees of open or short
         public const double NType75_F_ShortAngle = 0.0;
         #endregion
-        #region N-Type 7-5Ohm Male
+        #region N-Type 75 Ohm Male
         public const double NType75_M_OpenC0 = 2.300E-014;
         public const double NType75_M_OpenC1 = 0.000E+000;
         public const double NType75_M_OpenC2 = 0.000E+000;
